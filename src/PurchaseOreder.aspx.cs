@@ -12,6 +12,29 @@ using Microsoft.VisualBasic.CompilerServices;
 
 public partial class PharmacyStore_PurchaseOreder : System.Web.UI.Page
 {
+    protected void Page_Load(object sender, EventArgs e)
+    {
+        if (!IsPostBack)
+        {
+            // Bound with no rows, the grid still renders its header and the entry row.
+            rptPurchaseOrder.DataSource = new DataTable();
+            rptPurchaseOrder.DataBind();
+            checkPoIssues();
+            if (Strings.Len(Request["POSlno"]) > 0)
+            {
+                fillamendItems();
+            }
+        }
+    }
+
+    public void LoadInAmendEditMode(string strPOSlno)
+    {
+        hdnslno.Value = strPOSlno;
+        rptPurchaseOrder.DataSource = _PSBLL.GetPurchaseOrderDetailData(strPOSlno, 'A', false);
+        rptPurchaseOrder.DataBind();
+        _genFun.RunScript(this, "$('.AmendendShow').show();", true);
+    }
+
     public void checkPoIssues()
     {
         try

@@ -69,7 +69,7 @@ namespace ASP {
             tt12 = this.__BuildControl__control110();
             __parser.AddParsedSubObject(tt12);
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                        </td>\r\n                                                        <td class='' style=\"width: 5%; text-align: center;\">\r\n                                                        "));
-            // The delete image button and the two hidden inputs share the last cell. tt3 is the
+            // The delete image button and the two hidden inputs share the last cell. tt4 is the
             // "Removed" input whose value is bound per row by the DataBinding handler above.
             tt2 = this.__BuildControl__control111();
             __parser.AddParsedSubObject(tt2);
@@ -80,6 +80,127 @@ namespace ASP {
             tt4 = this.__BuildControl__control113();
             __parser.AddParsedSubObject(tt4);
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                        </td>\r\n                                                    </tr>\r\n                                                "));
+        }
+        
+        /// <summary>
+        /// Header of the charges repeater. It opens the table that the footer, control114, closes,
+        /// with a heading for each of the footer's five cells.
+        /// </summary>
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control100(System.Web.UI.Control __ctrl) {
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                <table style=\"width: 100%;\">\r\n                                                    <tr>\r\n                                                        <th style=\"width: 10%;\">Sl No</th>\r\n                                                        <th style=\"width: 50%;text-align:left;\">Other Charges</th>\r\n                                                        <th style=\"width: 30%;text-align:right;\">Amount</th>\r\n                                                        <th style=\"width: 5%;\"></th>\r\n                                                        <th style=\"width: 5%;\"></th>\r\n                                                    </tr>"));
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control102() {
+            System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl = new System.Web.UI.HtmlControls.HtmlInputHidden();
+            @__ctrl.Attributes.SetAttribute("type", "hidden");
+            @__ctrl.ID = "hidSlno";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.DataBoundLiteralControl __BuildControl__control103() {
+            System.Web.UI.DataBoundLiteralControl @__ctrl = new System.Web.UI.DataBoundLiteralControl(0, 1);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlInputText __BuildControl__control104() {
+            System.Web.UI.HtmlControls.HtmlInputText @__ctrl = new System.Web.UI.HtmlControls.HtmlInputText();
+            @__ctrl.Attributes.SetAttribute("type", "text");
+            @__ctrl.ID = "txtOthercharges";
+            @__ctrl.Attributes.SetAttribute("style", "width: 225px;");
+            @__ctrl.Attributes.SetAttribute("autofill", "off");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control105() {
+            System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl = new System.Web.UI.HtmlControls.HtmlInputHidden();
+            @__ctrl.Attributes.SetAttribute("type", "hidden");
+            @__ctrl.ID = "hidOtherChargeCode";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control106() {
+            System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl = new System.Web.UI.HtmlControls.HtmlInputHidden();
+            @__ctrl.Attributes.SetAttribute("type", "hidden");
+            @__ctrl.ID = "hidOtherChargePercentage";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control107() {
+            System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl = new System.Web.UI.HtmlControls.HtmlInputHidden();
+            @__ctrl.Attributes.SetAttribute("type", "hidden");
+            @__ctrl.ID = "hidTaxAmount";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control108() {
+            System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl = new System.Web.UI.HtmlControls.HtmlInputHidden();
+            @__ctrl.Attributes.SetAttribute("type", "hidden");
+            @__ctrl.ID = "hidItCode";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlInputText __BuildControl__control109() {
+            System.Web.UI.HtmlControls.HtmlInputText @__ctrl = new System.Web.UI.HtmlControls.HtmlInputText();
+            @__ctrl.Attributes.SetAttribute("type", "text");
+            @__ctrl.ID = "txtAmount";
+            @__ctrl.Attributes.SetAttribute("onkeypress", "return numOnly(event);");
+            @__ctrl.Attributes.SetAttribute("style", "width: 78px; float: right; text-align: right;");
+            @__ctrl.Attributes.SetAttribute("autofill", "off");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ImageButton __BuildControl__control110() {
+            System.Web.UI.WebControls.ImageButton @__ctrl = new System.Web.UI.WebControls.ImageButton();
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "imgUpdate";
+            @__ctrl.CommandName = "UpdateRow";
+            @__ctrl.CssClass = "NewButton";
+            @__ctrl.Attributes.SetAttribute("Style", "padding: 1px");
+            @__ctrl.ImageUrl = "../Img/OK.png";
+            @__ctrl.ToolTip = "Update";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ImageButton __BuildControl__control111() {
+            System.Web.UI.WebControls.ImageButton @__ctrl = new System.Web.UI.WebControls.ImageButton();
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "imgDelete";
+            @__ctrl.CommandName = "DeleteRow";
+            @__ctrl.CssClass = "NewButton";
+            @__ctrl.Attributes.SetAttribute("Style", "padding: 1px");
+            @__ctrl.ImageUrl = "../Img/Delete.png";
+            @__ctrl.ToolTip = "Delete";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control112() {
+            System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl = new System.Web.UI.HtmlControls.HtmlInputHidden();
+            @__ctrl.Attributes.SetAttribute("type", "hidden");
+            @__ctrl.ID = "HidSaved";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control113() {
+            System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl = new System.Web.UI.HtmlControls.HtmlInputHidden();
+            @__ctrl.TemplateControl = this;
+            @__ctrl.Attributes.SetAttribute("type", "hidden");
+            @__ctrl.ID = "hidRemoved";
+            @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control113);
+            return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
