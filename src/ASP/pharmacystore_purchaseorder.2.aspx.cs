@@ -147,6 +147,7 @@ namespace ASP
             // open.
             itemFooterRepeater.FooterTemplate = new CompiledTemplateBuilder(new BuildTemplateMethod(BuildItemFooterTableEnd));
             itemFooterRepeater.ID = "RptItemFooterRepeater";
+            itemFooterRepeater.DataBinding += new EventHandler(__DataBinding__control99);
             return itemFooterRepeater;
         }
 
@@ -302,8 +303,8 @@ namespace ASP
         }
 
         /// <summary>
-        /// This builds the page itself: the head that loads jQuery, and the form that holds the
-        /// amend type, the grid panel and the amend popup, in that order.
+        /// This builds the page itself: the head that loads jQuery and the page script, and the
+        /// form that holds the amend type, the grid panel and the amend popup, in that order.
         /// </summary>
         protected override void FrameworkInitialize()
         {
@@ -322,7 +323,7 @@ namespace ASP
                 __BuildControlDivPopUpAmendPO(),
                 "\r\n    ");
             AddParsed(this,
-                "<!DOCTYPE html>\r\n<html>\r\n<head>\r\n    <title>Purchase Order</title>\r\n    <script src=\"/javascript/jquery/jquery.min.js\"></script>\r\n</head>\r\n<body>\r\n    ",
+                "<!DOCTYPE html>\r\n<html>\r\n<head>\r\n    <title>Purchase Order</title>\r\n    <script src=\"/javascript/jquery/jquery.min.js\"></script>\r\n    <script src=\"../Scripts/PurchaseOrder.js\"></script>\r\n</head>\r\n<body>\r\n    ",
                 form,
                 "\r\n</body>\r\n</html>\r\n");
         }
@@ -425,7 +426,8 @@ namespace ASP
 
         /// <summary>
         /// One row for each detail row of the PO: its serial, item and quantity under their
-        /// headings, and in the last cell the row's other-charges dialog, control98.
+        /// headings, and in the last cell the button that opens the row's other-charges dialog,
+        /// control98, and the dialog.
         /// </summary>
         private void __BuildControl__control19(Control container)
         {
@@ -438,6 +440,8 @@ namespace ASP
             cells.DataBinding += new EventHandler(__DataBinding__control20);
             AddParsed(container,
                 cells,
+                "<input type=\"button\" class=\"NewButton BtnOtherCharges\" value=\"Other Charges\" />",
+                FooterCellBreak,
                 __BuildControl__control98(),
                 "\r\n                                    </td>\r\n                                </tr>");
         }
@@ -567,16 +571,35 @@ namespace ASP
         }
 
         // The row of RptItemFooterRepeater holds the controls of a charge row, control102 to
-        // control112, with their IDs.
-        private HtmlInputHidden __BuildControl__control194() => BuildHidden("hidSlno");
-        private DataBoundLiteralControl __BuildControl__control195() => new DataBoundLiteralControl(0, 1);
-        private HtmlInputText __BuildControl__control196() => BuildTextBox("txtOthercharges");
-        private HtmlInputHidden __BuildControl__control197() => BuildHidden("hidOtherChargeCode");
-        private HtmlInputHidden __BuildControl__control198() => BuildHidden("hidOtherChargePercentage");
-        private HtmlInputHidden __BuildControl__control199() => BuildHidden("hidTaxAmount");
-        private HtmlInputHidden __BuildControl__control200() => BuildHidden("hidItCode");
-        private HtmlInputText __BuildControl__control201() => BuildTextBox("txtAmount");
-        private HtmlInputHidden __BuildControl__control202() => BuildHidden("HidSaved");
+        // control112, with their IDs and their DataBinding handlers.
+        private HtmlInputHidden __BuildControl__control194() => Bound(BuildHidden("hidSlno"), __DataBinding__control102);
+        private DataBoundLiteralControl __BuildControl__control195() => Bound(new DataBoundLiteralControl(0, 1), __DataBinding__control103);
+        private HtmlInputText __BuildControl__control196() => Bound(BuildTextBox("txtOthercharges"), __DataBinding__control104);
+        private HtmlInputHidden __BuildControl__control197() => Bound(BuildHidden("hidOtherChargeCode"), __DataBinding__control105);
+        private HtmlInputHidden __BuildControl__control198() => Bound(BuildHidden("hidOtherChargePercentage"), __DataBinding__control106);
+        private HtmlInputHidden __BuildControl__control199() => Bound(BuildHidden("hidTaxAmount"), __DataBinding__control107);
+        private HtmlInputHidden __BuildControl__control200() => Bound(BuildHidden("hidItCode"), __DataBinding__control108);
+        private HtmlInputText __BuildControl__control201() => Bound(BuildTextBox("txtAmount"), __DataBinding__control109);
+        private HtmlInputHidden __BuildControl__control202() => Bound(BuildHidden("HidSaved"), __DataBinding__control112);
+
+        private static T Bound<T>(T control, EventHandler dataBinding) where T : Control
+        {
+            control.DataBinding += dataBinding;
+            return control;
+        }
+
+        /// <summary>
+        /// When the grid binds, each item's charges repeater and the footer's item footer
+        /// repeater get an empty charges list. A charges postback sets its own list first.
+        /// </summary>
+        public void __DataBinding__control99(object sender, EventArgs e)
+        {
+            Repeater charges = (Repeater)sender;
+            if (charges.DataSource == null)
+            {
+                charges.DataSource = OtherChargesTable();
+            }
+        }
     }
 
     /// <summary>

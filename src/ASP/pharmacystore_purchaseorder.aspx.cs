@@ -83,6 +83,64 @@ namespace ASP {
         }
         
         /// <summary>
+        /// The charge row's other controls show their columns of the bound charge in the same
+        /// way as the Removed input above.
+        /// </summary>
+        public void __DataBinding__control102(object sender, System.EventArgs e) {
+            System.Web.UI.HtmlControls.HtmlInputHidden target;
+            target = ((System.Web.UI.HtmlControls.HtmlInputHidden)(sender));
+            target.Value = System.Convert.ToString(this.Eval("Slno"), System.Globalization.CultureInfo.CurrentCulture);
+        }
+        
+        public void __DataBinding__control103(object sender, System.EventArgs e) {
+            System.Web.UI.DataBoundLiteralControl target;
+            target = ((System.Web.UI.DataBoundLiteralControl)(sender));
+            target.SetDataBoundString(0, System.Convert.ToString(this.Eval("Slno"), System.Globalization.CultureInfo.CurrentCulture));
+        }
+        
+        public void __DataBinding__control104(object sender, System.EventArgs e) {
+            System.Web.UI.HtmlControls.HtmlInputText target;
+            target = ((System.Web.UI.HtmlControls.HtmlInputText)(sender));
+            target.Value = System.Convert.ToString(this.Eval("OtherCharges"), System.Globalization.CultureInfo.CurrentCulture);
+        }
+        
+        public void __DataBinding__control105(object sender, System.EventArgs e) {
+            System.Web.UI.HtmlControls.HtmlInputHidden target;
+            target = ((System.Web.UI.HtmlControls.HtmlInputHidden)(sender));
+            target.Value = System.Convert.ToString(this.Eval("OtherChargeCode"), System.Globalization.CultureInfo.CurrentCulture);
+        }
+        
+        public void __DataBinding__control106(object sender, System.EventArgs e) {
+            System.Web.UI.HtmlControls.HtmlInputHidden target;
+            target = ((System.Web.UI.HtmlControls.HtmlInputHidden)(sender));
+            target.Value = System.Convert.ToString(this.Eval("OtherChargePercentage"), System.Globalization.CultureInfo.CurrentCulture);
+        }
+        
+        public void __DataBinding__control107(object sender, System.EventArgs e) {
+            System.Web.UI.HtmlControls.HtmlInputHidden target;
+            target = ((System.Web.UI.HtmlControls.HtmlInputHidden)(sender));
+            target.Value = System.Convert.ToString(this.Eval("TaxAmount"), System.Globalization.CultureInfo.CurrentCulture);
+        }
+        
+        public void __DataBinding__control108(object sender, System.EventArgs e) {
+            System.Web.UI.HtmlControls.HtmlInputHidden target;
+            target = ((System.Web.UI.HtmlControls.HtmlInputHidden)(sender));
+            target.Value = System.Convert.ToString(this.Eval("ItCode"), System.Globalization.CultureInfo.CurrentCulture);
+        }
+        
+        public void __DataBinding__control109(object sender, System.EventArgs e) {
+            System.Web.UI.HtmlControls.HtmlInputText target;
+            target = ((System.Web.UI.HtmlControls.HtmlInputText)(sender));
+            target.Value = System.Convert.ToString(this.Eval("Amount"), System.Globalization.CultureInfo.CurrentCulture);
+        }
+        
+        public void __DataBinding__control112(object sender, System.EventArgs e) {
+            System.Web.UI.HtmlControls.HtmlInputHidden target;
+            target = ((System.Web.UI.HtmlControls.HtmlInputHidden)(sender));
+            target.Value = System.Convert.ToString(this.Eval("Saved"), System.Globalization.CultureInfo.CurrentCulture);
+        }
+        
+        /// <summary>
         /// Header of the charges repeater. It opens the table that the footer, control114, closes,
         /// with a heading for each of the footer's five cells.
         /// </summary>
@@ -97,12 +155,14 @@ namespace ASP {
             System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl = new System.Web.UI.HtmlControls.HtmlInputHidden();
             @__ctrl.Attributes.SetAttribute("type", "hidden");
             @__ctrl.ID = "hidSlno";
+            @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control102);
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.DataBoundLiteralControl __BuildControl__control103() {
             System.Web.UI.DataBoundLiteralControl @__ctrl = new System.Web.UI.DataBoundLiteralControl(0, 1);
+            @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control103);
             return @__ctrl;
         }
         
@@ -113,6 +173,7 @@ namespace ASP {
             @__ctrl.ID = "txtOthercharges";
             @__ctrl.Attributes.SetAttribute("style", "width: 225px;");
             @__ctrl.Attributes.SetAttribute("autofill", "off");
+            @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control104);
             return @__ctrl;
         }
         
@@ -121,6 +182,7 @@ namespace ASP {
             System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl = new System.Web.UI.HtmlControls.HtmlInputHidden();
             @__ctrl.Attributes.SetAttribute("type", "hidden");
             @__ctrl.ID = "hidOtherChargeCode";
+            @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control105);
             return @__ctrl;
         }
         
@@ -129,6 +191,7 @@ namespace ASP {
             System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl = new System.Web.UI.HtmlControls.HtmlInputHidden();
             @__ctrl.Attributes.SetAttribute("type", "hidden");
             @__ctrl.ID = "hidOtherChargePercentage";
+            @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control106);
             return @__ctrl;
         }
         
@@ -137,6 +200,7 @@ namespace ASP {
             System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl = new System.Web.UI.HtmlControls.HtmlInputHidden();
             @__ctrl.Attributes.SetAttribute("type", "hidden");
             @__ctrl.ID = "hidTaxAmount";
+            @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control107);
             return @__ctrl;
         }
         
@@ -145,6 +209,7 @@ namespace ASP {
             System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl = new System.Web.UI.HtmlControls.HtmlInputHidden();
             @__ctrl.Attributes.SetAttribute("type", "hidden");
             @__ctrl.ID = "hidItCode";
+            @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control108);
             return @__ctrl;
         }
         
@@ -156,6 +221,7 @@ namespace ASP {
             @__ctrl.Attributes.SetAttribute("onkeypress", "return numOnly(event);");
             @__ctrl.Attributes.SetAttribute("style", "width: 78px; float: right; text-align: right;");
             @__ctrl.Attributes.SetAttribute("autofill", "off");
+            @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control109);
             return @__ctrl;
         }
         
@@ -190,6 +256,7 @@ namespace ASP {
             System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl = new System.Web.UI.HtmlControls.HtmlInputHidden();
             @__ctrl.Attributes.SetAttribute("type", "hidden");
             @__ctrl.ID = "HidSaved";
+            @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control112);
             return @__ctrl;
         }
         
@@ -513,6 +580,8 @@ namespace ASP {
             // is unbalanced.
             @__ctrl.FooterTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control114));
             @__ctrl.ID = "RptItemTemplateOtherCharges";
+            @__ctrl.ItemCommand += new System.Web.UI.WebControls.RepeaterCommandEventHandler(this.RptItemTemplateOtherCharges_ItemCommand);
+            @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control99);
             // The header template is assigned after the ID. Templates are only instantiated when
             // the repeater creates its child controls, so this order has no effect on output.
             @__ctrl.HeaderTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control100));

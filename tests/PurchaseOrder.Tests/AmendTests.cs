@@ -14,14 +14,13 @@ namespace PurchaseOrder.Tests
             Assert.Contains(">Paracetamol</td>", html);
             Assert.Contains(">Ibuprofen</td>", html);
             Assert.Equal(new[] { cancelled }, ServedPage.Values(html, "hdnslno"));
-            Assert.Contains("$('.AmendendShow').show();", html);
             Assert.DoesNotContain("id=\"DivPopUpAmendPO\"", html);
 
             string single = ServedPage.NewPurchaseOrder("N", "Aspirin:4:N");
             html = ServedPage.Get("?POSlno=" + single);
             Assert.Equal(new[] { "Full" }, ServedPage.Values(html, "HdnAmendtype"));
             Assert.Contains(">Aspirin</td>", html);
-            Assert.Contains("$('.AmendendShow').show();", html);
+            Assert.Equal(new[] { single }, ServedPage.Values(html, "hdnslno"));
         }
 
         [Fact]
