@@ -11,7 +11,7 @@ as_postgres() { runuser -u postgres -- psql -qtAc "$1"; }
     as_postgres "CREATE ROLE pharmacystore LOGIN PASSWORD 'pharmacystore'"
 [ "$(as_postgres "SELECT 1 FROM pg_database WHERE datname = 'pharmacystore'")" = 1 ] ||
     as_postgres "CREATE DATABASE pharmacystore OWNER pharmacystore"
-PGPASSWORD=pharmacystore psql -q -h 127.0.0.1 -U pharmacystore -d pharmacystore -v ON_ERROR_STOP=1 -f src/schema.sql
+PGPASSWORD=pharmacystore PGOPTIONS="-c client_min_messages=warning" psql -q -h 127.0.0.1 -U pharmacystore -d pharmacystore -v ON_ERROR_STOP=1 -f src/schema.sql
 
 dotnet build src/PharmacyStore.csproj -nologo -v q
 
