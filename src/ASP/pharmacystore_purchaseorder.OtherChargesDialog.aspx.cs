@@ -153,7 +153,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control102() {
             System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl = new System.Web.UI.HtmlControls.HtmlInputHidden();
-            @__ctrl.Attributes.SetAttribute("type", "hidden");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
             @__ctrl.ID = "hidSlno";
             @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control102);
             return @__ctrl;
@@ -169,10 +169,10 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlInputText __BuildControl__control104() {
             System.Web.UI.HtmlControls.HtmlInputText @__ctrl = new System.Web.UI.HtmlControls.HtmlInputText();
-            @__ctrl.Attributes.SetAttribute("type", "text");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "text");
             @__ctrl.ID = "txtOthercharges";
-            @__ctrl.Attributes.SetAttribute("style", "width: 225px;");
-            @__ctrl.Attributes.SetAttribute("autofill", "off");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "width: 225px;");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("autofill", "off");
             @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control104);
             return @__ctrl;
         }
@@ -180,7 +180,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control105() {
             System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl = new System.Web.UI.HtmlControls.HtmlInputHidden();
-            @__ctrl.Attributes.SetAttribute("type", "hidden");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
             @__ctrl.ID = "hidOtherChargeCode";
             @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control105);
             return @__ctrl;
@@ -189,7 +189,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control106() {
             System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl = new System.Web.UI.HtmlControls.HtmlInputHidden();
-            @__ctrl.Attributes.SetAttribute("type", "hidden");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
             @__ctrl.ID = "hidOtherChargePercentage";
             @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control106);
             return @__ctrl;
@@ -198,7 +198,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control107() {
             System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl = new System.Web.UI.HtmlControls.HtmlInputHidden();
-            @__ctrl.Attributes.SetAttribute("type", "hidden");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
             @__ctrl.ID = "hidTaxAmount";
             @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control107);
             return @__ctrl;
@@ -207,7 +207,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control108() {
             System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl = new System.Web.UI.HtmlControls.HtmlInputHidden();
-            @__ctrl.Attributes.SetAttribute("type", "hidden");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
             @__ctrl.ID = "hidItCode";
             @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control108);
             return @__ctrl;
@@ -216,11 +216,11 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlInputText __BuildControl__control109() {
             System.Web.UI.HtmlControls.HtmlInputText @__ctrl = new System.Web.UI.HtmlControls.HtmlInputText();
-            @__ctrl.Attributes.SetAttribute("type", "text");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "text");
             @__ctrl.ID = "txtAmount";
-            @__ctrl.Attributes.SetAttribute("onkeypress", "return numOnly(event);");
-            @__ctrl.Attributes.SetAttribute("style", "width: 78px; float: right; text-align: right;");
-            @__ctrl.Attributes.SetAttribute("autofill", "off");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("onkeypress", "return numOnly(event);");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "width: 78px; float: right; text-align: right;");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("autofill", "off");
             @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control109);
             return @__ctrl;
         }
@@ -232,7 +232,7 @@ namespace ASP {
             @__ctrl.ID = "imgUpdate";
             @__ctrl.CommandName = "UpdateRow";
             @__ctrl.CssClass = "NewButton";
-            @__ctrl.Attributes.SetAttribute("Style", "padding: 1px");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "padding: 1px");
             @__ctrl.ImageUrl = "../Img/OK.png";
             @__ctrl.ToolTip = "Update";
             return @__ctrl;
@@ -245,7 +245,7 @@ namespace ASP {
             @__ctrl.ID = "imgDelete";
             @__ctrl.CommandName = "DeleteRow";
             @__ctrl.CssClass = "NewButton";
-            @__ctrl.Attributes.SetAttribute("Style", "padding: 1px");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "padding: 1px");
             @__ctrl.ImageUrl = "../Img/Delete.png";
             @__ctrl.ToolTip = "Delete";
             return @__ctrl;
@@ -254,7 +254,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control112() {
             System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl = new System.Web.UI.HtmlControls.HtmlInputHidden();
-            @__ctrl.Attributes.SetAttribute("type", "hidden");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
             @__ctrl.ID = "HidSaved";
             @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control112);
             return @__ctrl;
@@ -264,7 +264,7 @@ namespace ASP {
         private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control113() {
             System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl = new System.Web.UI.HtmlControls.HtmlInputHidden();
             @__ctrl.TemplateControl = this;
-            @__ctrl.Attributes.SetAttribute("type", "hidden");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
             @__ctrl.ID = "hidRemoved";
             @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control113);
             return @__ctrl;
@@ -273,7 +273,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control118() {
             System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl = new System.Web.UI.HtmlControls.HtmlInputHidden();
-            @__ctrl.Attributes.SetAttribute("type", "hidden");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
             @__ctrl.ID = "hidFoterSlno";
             return @__ctrl;
         }
@@ -285,7 +285,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control117() {
             System.Web.UI.HtmlControls.HtmlTableCell @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
-            @__ctrl.Attributes.SetAttribute("style", "width: 10%;");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "width: 10%;");
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                            &nbsp;\r\n                                                            "));
             System.Web.UI.HtmlControls.HtmlInputHidden tt1;
@@ -298,21 +298,21 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlInputText __BuildControl__control120() {
             System.Web.UI.HtmlControls.HtmlInputText @__ctrl = new System.Web.UI.HtmlControls.HtmlInputText();
-            @__ctrl.Attributes.SetAttribute("type", "text");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "text");
             @__ctrl.ID = "txtOthercharges";
             // The "Mandatory" class marks the field for client-side required checks. The
             // txtItemOthercharges class is the hook for script that fills in the hidden charge
             // code, percentage and tax fields next to it.
-            @__ctrl.Attributes.SetAttribute("class", "Mandatory txtItemOthercharges");
-            @__ctrl.Attributes.SetAttribute("style", "width: 225px;");
-            @__ctrl.Attributes.SetAttribute("autofill", "off");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("class", "Mandatory txtItemOthercharges");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "width: 225px;");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("autofill", "off");
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control121() {
             System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl = new System.Web.UI.HtmlControls.HtmlInputHidden();
-            @__ctrl.Attributes.SetAttribute("type", "hidden");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
             @__ctrl.ID = "hidOtherChargeCode";
             return @__ctrl;
         }
@@ -320,7 +320,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control122() {
             System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl = new System.Web.UI.HtmlControls.HtmlInputHidden();
-            @__ctrl.Attributes.SetAttribute("type", "hidden");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
             @__ctrl.ID = "hidOtherChargePercentage";
             return @__ctrl;
         }
@@ -328,7 +328,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control123() {
             System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl = new System.Web.UI.HtmlControls.HtmlInputHidden();
-            @__ctrl.Attributes.SetAttribute("type", "hidden");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
             @__ctrl.ID = "hidTaxAmount";
             return @__ctrl;
         }
@@ -336,7 +336,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control124() {
             System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl = new System.Web.UI.HtmlControls.HtmlInputHidden();
-            @__ctrl.Attributes.SetAttribute("type", "hidden");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
             @__ctrl.ID = "hidItCode";
             return @__ctrl;
         }
@@ -349,7 +349,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control119() {
             System.Web.UI.HtmlControls.HtmlTableCell @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
-            @__ctrl.Attributes.SetAttribute("style", "width: 50%;text-align:left;");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "width: 50%;text-align:left;");
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                            "));
             System.Web.UI.HtmlControls.HtmlInputText tt1;
@@ -378,22 +378,22 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlInputText __BuildControl__control126() {
             System.Web.UI.HtmlControls.HtmlInputText @__ctrl = new System.Web.UI.HtmlControls.HtmlInputText();
-            @__ctrl.Attributes.SetAttribute("type", "text");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "text");
             @__ctrl.ID = "txtAmount";
             // Keystrokes are filtered by the client function numOnly, which only blocks typing. A
             // pasted or posted value can still be non-numeric, so the server must parse it
             // defensively.
-            @__ctrl.Attributes.SetAttribute("onkeypress", "return numOnly(event);");
-            @__ctrl.Attributes.SetAttribute("class", "Mandatory txtItemAmount");
-            @__ctrl.Attributes.SetAttribute("style", "width: 78px; float: right; text-align: right;");
-            @__ctrl.Attributes.SetAttribute("autofill", "off");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("onkeypress", "return numOnly(event);");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("class", "Mandatory txtItemAmount");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "width: 78px; float: right; text-align: right;");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("autofill", "off");
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control125() {
             System.Web.UI.HtmlControls.HtmlTableCell @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
-            @__ctrl.Attributes.SetAttribute("style", "width: 30%;");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "width: 30%;");
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                            "));
             System.Web.UI.HtmlControls.HtmlInputText tt1;
@@ -406,7 +406,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control128() {
             System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl = new System.Web.UI.HtmlControls.HtmlInputHidden();
-            @__ctrl.Attributes.SetAttribute("type", "hidden");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
             @__ctrl.ID = "hidFootItemSlno";
             return @__ctrl;
         }
@@ -422,7 +422,7 @@ namespace ASP {
             // of a Click handler. Any handler there must switch on this exact string.
             @__ctrl.CommandName = "AddRow";
             @__ctrl.CssClass = "NewButton";
-            @__ctrl.Attributes.SetAttribute("Style", "padding: 1px");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "padding: 1px");
             @__ctrl.ImageUrl = "../Img/OK.png";
             @__ctrl.ToolTip = "Add Item";
             return @__ctrl;
@@ -431,7 +431,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control130() {
             System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl = new System.Web.UI.HtmlControls.HtmlInputHidden();
-            @__ctrl.Attributes.SetAttribute("type", "hidden");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
             @__ctrl.ID = "HidSaved";
             return @__ctrl;
         }
@@ -439,7 +439,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control131() {
             System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl = new System.Web.UI.HtmlControls.HtmlInputHidden();
-            @__ctrl.Attributes.SetAttribute("type", "hidden");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
             @__ctrl.ID = "hidRemoved";
             return @__ctrl;
         }
@@ -451,8 +451,8 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control127() {
             System.Web.UI.HtmlControls.HtmlTableCell @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
-            @__ctrl.Attributes.SetAttribute("class", "");
-            @__ctrl.Attributes.SetAttribute("style", "width: 5%; text-align: center;");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("class", "");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "width: 5%; text-align: center;");
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                            "));
             System.Web.UI.HtmlControls.HtmlInputHidden tt1;
@@ -477,7 +477,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control133() {
             System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl = new System.Web.UI.HtmlControls.HtmlInputHidden();
-            @__ctrl.Attributes.SetAttribute("type", "hidden");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
             @__ctrl.ID = "hidQuotationNo";
             return @__ctrl;
         }
@@ -493,7 +493,7 @@ namespace ASP {
             // here without changing the handler silently drops the clear action.
             @__ctrl.CommandName = "ClearTxt";
             @__ctrl.CssClass = "NewButton";
-            @__ctrl.Attributes.SetAttribute("Style", "padding: 1px");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "padding: 1px");
             @__ctrl.ImageUrl = "../Img/Clear.png";
             @__ctrl.ToolTip = "Clear";
             return @__ctrl;
@@ -505,8 +505,8 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control132() {
             System.Web.UI.HtmlControls.HtmlTableCell @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
-            @__ctrl.Attributes.SetAttribute("class", "");
-            @__ctrl.Attributes.SetAttribute("style", "width: 5%; text-align: center;");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("class", "");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "width: 5%; text-align: center;");
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                            "));
             System.Web.UI.HtmlControls.HtmlInputHidden tt1;
@@ -593,14 +593,14 @@ namespace ASP {
             System.Web.UI.HtmlControls.HtmlInputButton @__ctrl = new System.Web.UI.HtmlControls.HtmlInputButton();
             // A plain type="button" input never submits the form by itself, so the OK action
             // depends entirely on client script.
-            @__ctrl.Attributes.SetAttribute("type", "button");
-            @__ctrl.Attributes.SetAttribute("style", "margin-top: 7px;  float: right;width: 60px; margin-right: 5px;");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "button");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "margin-top: 7px;  float: right;width: 60px; margin-right: 5px;");
             @__ctrl.ID = "BtnItemOtherChargeAdd";
             @__ctrl.Value = "OK";
             // The BtnItemOtherChargeAdd class duplicates the ID. Under a master page or naming
             // container the rendered client id can change, while the class stays stable for script
             // selectors.
-            @__ctrl.Attributes.SetAttribute("class", "NewButton BtnItemOtherChargeAdd");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("class", "NewButton BtnItemOtherChargeAdd");
             return @__ctrl;
         }
         
@@ -616,11 +616,11 @@ namespace ASP {
             // The divOtherchargeItem and dialog_div classes are what client script and styles use
             // to find the pop-up. Renaming them breaks the link between the server markup and the
             // browser code.
-            @__ctrl.Attributes.SetAttribute("class", "LGBorder LGShadow dialog_div divOtherchargeItem");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("class", "LGBorder LGShadow dialog_div divOtherchargeItem");
             // The dialog starts hidden with display: none and is centered by absolute positioning:
             // a 50% width plus a 25% left offset leaves 25% on each side. It is only shown when
             // client script changes the display style.
-            @__ctrl.Attributes.SetAttribute("style", "width: 50%; position: absolute; top: 25%; left: 25%;display: none;");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "width: 50%; position: absolute; top: 25%; left: 25%;display: none;");
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             // The dialog's static markup is pulled from the page's resource block by offset and
             // length: 1112 characters starting at 213885, and then 401 starting at 214997. The

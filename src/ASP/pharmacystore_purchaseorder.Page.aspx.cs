@@ -596,16 +596,4 @@ namespace ASP
             }
         }
     }
-
-    /// <summary>
-    /// The page's builders set attributes through a control's Attributes collection. This does
-    /// there what IAttributeAccessor.SetAttribute does on the control.
-    /// </summary>
-    internal static class AttributeCollectionExtensions
-    {
-        public static void SetAttribute(this AttributeCollection attributes, string name, string value)
-        {
-            attributes[name] = value;
-        }
-    }
 }
