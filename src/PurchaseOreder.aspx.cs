@@ -105,8 +105,7 @@ public partial class PharmacyStore_PurchaseOreder : System.Web.UI.Page
             {
                 strPOCSLNO = Request["POSlno"];
             }
-            DataTable dtmain = default(DataTable);
-            dtmain = _PSBLL.GetPurchaseOrderDetailData(strPOCSLNO, 'A', false);
+            _PSBLL.GetPurchaseOrderDetailData(strPOCSLNO, 'A', false);
         }
         catch (Exception objEx)
         {
@@ -116,13 +115,10 @@ public partial class PharmacyStore_PurchaseOreder : System.Web.UI.Page
 
     public void fillamendItems()
     {
-        DataTable po_Dt = default(DataTable);
-        DataTable po_Dt1 = default(DataTable);
+        DataTable po_Dt = _PSBLL.GetPurchaseOrderDetailData(Request["POSlno"], 'A', false);
+        DataTable poMaster_Dt = _PSBLL.GetPurchaseOrderMasterData(Request["POSlno"]);
 
-        po_Dt = _PSBLL.GetPurchaseOrderDetailData(Request["POSlno"], 'A', false);
-        po_Dt1 = _PSBLL.GetPurchaseOrderMasterData(Request["POSlno"]);
-
-        foreach (DataRow dr in po_Dt1.Rows)
+        foreach (DataRow dr in poMaster_Dt.Rows)
         {
             if (!Information.IsDBNull(dr["POC_CANCEL"]) && Operators.ConditionalCompareObjectEqual(dr["POC_CANCEL"], "Y", false))
             {

@@ -6,21 +6,17 @@ namespace ASP {
         
         /// <summary>
         /// DataBinding handler for the hidden "removed" input in each charge row. The sender must
-        /// be an HtmlInputHidden placed inside a RepeaterItem; any other sender makes the casts
-        /// throw InvalidCastException.
+        /// be an HtmlInputHidden placed inside a RepeaterItem: Eval is called on the page, which
+        /// resolves against the data item of the repeater row currently being bound.
         /// </summary>
         public void __DataBinding__control113(object sender, System.EventArgs e) {
-            System.Web.UI.WebControls.RepeaterItem Container;
-            System.Web.UI.HtmlControls.HtmlInputHidden tt3;
-            tt3 = ((System.Web.UI.HtmlControls.HtmlInputHidden)(sender));
-            // Container is assigned but never read here; Eval is called on the page, which
-            // resolves against the data item of the repeater row currently being bound.
-            Container = ((System.Web.UI.WebControls.RepeaterItem)(tt3.BindingContainer));
+            System.Web.UI.HtmlControls.HtmlInputHidden target;
+            target = ((System.Web.UI.HtmlControls.HtmlInputHidden)(sender));
             // Writes the bound item's "Removed" field into this hidden input, so each charge row
             // carries its removed flag back on postback. Convert.ToString turns a null or DBNull
             // field into an empty string rather than throwing, and CurrentCulture decides how a
             // boolean or number is written.
-            tt3.Value = System.Convert.ToString(this.Eval("Removed"), System.Globalization.CultureInfo.CurrentCulture);
+            target.Value = System.Convert.ToString(this.Eval("Removed"), System.Globalization.CultureInfo.CurrentCulture);
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
